@@ -281,4 +281,279 @@ namespace OWC10 {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void CanConvertData(int vt1, int vt2);
     }
+    
+    public enum PivotDataReasonEnum {
+        
+        plDataReasonInsertFieldSet = 0,
+        
+        plDataReasonRemoveFieldSet = 1,
+        
+        plDataReasonInsertTotal = 2,
+        
+        plDataReasonRemoveTotal = 3,
+        
+        plDataReasonAllowDetailsChange = 4,
+        
+        plDataReasonSortDirectionChange = 5,
+        
+        plDataReasonSortOnChange = 6,
+        
+        plDataReasonSortOnScopeChange = 7,
+        
+        plDataReasonFilterFunctionChange = 8,
+        
+        plDataReasonFilterContextChange = 9,
+        
+        plDataReasonDisplayCalculatedMembersChange = 10,
+        
+        plDataReasonFilterOnChange = 11,
+        
+        plDataReasonFilterOnScopeChange = 12,
+        
+        plDataReasonFilterFunctionValueChange = 13,
+        
+        plDataReasonTotalNameChange = 14,
+        
+        plDataReasonIncludedMembersChange = 15,
+        
+        plDataReasonExcludedMembersChange = 16,
+        
+        plDataReasonIsIncludedChange = 17,
+        
+        plDataReasonDisplayEmptyMembersChange = 19,
+        
+        plDataReasonTotalFunctionChange = 20,
+        
+        plDataReasonUser = 21,
+        
+        plDataReasonDataSourceChange = 22,
+        
+        plDataReasonDataMemberChange = 23,
+        
+        plDataReasonGroupOnChange = 24,
+        
+        plDataReasonUnknown = 25,
+        
+        plDataReasonGroupStartChange = 26,
+        
+        plDataReasonGroupIntervalChange = 27,
+        
+        plDataReasonIsFilteredChange = 28,
+        
+        plDataReasonOrderedMembersChange = 29,
+        
+        plDataReasonGroupEndChange = 30,
+        
+        plDataReasonCommandTextChange = 31,
+        
+        plDataReasonConnectionStringChange = 32,
+        
+        plDataReasonMemberPropertyIsIncludedChange = 33,
+        
+        plDataReasonMemberPropertyDisplayInChange = 34,
+        
+        plDataReasonSubtotalsChange = 35,
+        
+        plDataReasonTotalExpressionChange = 36,
+        
+        plDataReasonTotalSolveOrderChange = 37,
+        
+        plDataReasonTotalDeleted = 38,
+        
+        plDataReasonFieldSetDeleted = 39,
+        
+        plDataReasonRecordChanged = 40,
+        
+        plDataReasonAllowMultiFilterChange = 41,
+        
+        plDataReasonAllIncludeExcludeChange = 42,
+        
+        plDataReasonAdhocFieldAdded = 43,
+        
+        plDataReasonAdhocFieldDeleted = 44,
+        
+        plDataReasonAdhocMemberChanged = 45,
+        
+        plDataReasonAlwaysIncludeInCubeChange = 46,
+        
+        plDataReasonExpressionChange = 47,
+        
+        plDataReasonTotalAllMembersChange = 48,
+        
+        plDataReasonDisplayCellColorChange = 49,
+        
+        plDataReasonFilterCrossJoinsChange = 50,
+        
+        plDataReasonRefreshDataSource = 51,
+        
+        plDataReasonFieldSetNameChange = 52,
+        
+        plDataReasonFieldNameChange = 53,
+    }
+    
+    public enum PivotTableReasonEnum {
+        
+        plPivotTableReasonTotalAdded = 0,
+        
+        plPivotTableReasonTotalDeleted = 1,
+        
+        plPivotTableReasonFieldSetAdded = 2,
+        
+        plPivotTableReasonFieldAdded = 3,
+    }
+    
+    public enum PivotViewReasonEnum {
+        
+        plViewReasonSelectionChange = 0,
+        
+        plViewReasonSystemColorChange = 1,
+        
+        plViewReasonDataChange = 2,
+        
+        plViewReasonFontNameChange = 3,
+        
+        plViewReasonFontSizeChange = 4,
+        
+        plViewReasonFontBoldChange = 5,
+        
+        plViewReasonFontItalicChange = 6,
+        
+        plViewReasonFontUnderlineChange = 7,
+        
+        plViewReasonMemberExpandedChange = 8,
+        
+        plViewReasonCellExpandedChange = 9,
+        
+        plViewReasonDetailRowHeightChange = 10,
+        
+        plViewReasonFieldDetailWidthChange = 11,
+        
+        plViewReasonFieldGroupedWidthChange = 12,
+        
+        plViewReasonViewDetailWidthChange = 13,
+        
+        plViewReasonFieldSetWidthChange = 14,
+        
+        plViewReasonTotalWidthChange = 15,
+        
+        plViewReasonForeColorChange = 16,
+        
+        plViewReasonBackColorChange = 17,
+        
+        plViewReasonAlignmentChange = 18,
+        
+        plViewReasonNumberFormatChange = 19,
+        
+        plViewReasonDetailTopChange = 20,
+        
+        plViewReasonDetailLeftChange = 21,
+        
+        plViewReasonTopChange = 22,
+        
+        plViewReasonLeftChange = 23,
+        
+        plViewReasonRightToLeftChange = 24,
+        
+        plViewReasonTotalOrientationChange = 25,
+        
+        plViewReasonDisplayOutlineChange = 26,
+        
+        plViewReasonFieldCaptionChange = 27,
+        
+        plViewReasonFieldSetCaptionChange = 28,
+        
+        plViewReasonLabelCaptionChange = 29,
+        
+        plViewReasonMemberCaptionChange = 30,
+        
+        plViewReasonTotalCaptionChange = 31,
+        
+        plViewReasonAllowFilteringChange = 32,
+        
+        plViewReasonAllowGroupingChange = 33,
+        
+        plViewReasonWidthChange = 34,
+        
+        plViewReasonHeightChange = 35,
+        
+        plViewReasonLabelVisibleChange = 36,
+        
+        plViewReasonDisplayToolbarChange = 37,
+        
+        plViewReasonMaxHeightChange = 38,
+        
+        plViewReasonMaxWidthChange = 39,
+        
+        plViewReasonAutoFitChange = 40,
+        
+        plViewReasonFieldExpandedChange = 41,
+        
+        plViewReasonExpandDetailsChange = 42,
+        
+        plViewReasonDetailMaxWidthChange = 43,
+        
+        plViewReasonDetailMaxHeightChange = 44,
+        
+        plViewReasonTopOffsetChange = 45,
+        
+        plViewReasonLeftOffsetChange = 46,
+        
+        plViewReasonDetailTopOffsetChange = 47,
+        
+        plViewReasonDetailLeftOffsetChange = 48,
+        
+        plViewReasonIsHyperlinkChange = 49,
+        
+        plViewReasonMemberPropertyDisplayInChange = 50,
+        
+        plViewReasonMemberPropertyCaptionChange = 51,
+        
+        plViewReasonMemberPropertiesOrderChange = 52,
+        
+        plViewReasonFieldGroupedHeightChange = 53,
+        
+        plViewReasonMemberHeightChange = 54,
+        
+        plViewReasonMemberWidthChange = 55,
+        
+        plViewReasonPropertyValueWidthChange = 56,
+        
+        plViewReasonPropertyHeightChange = 57,
+        
+        plViewReasonShowDetails = 58,
+        
+        plViewReasonHideDetails = 59,
+        
+        plViewReasonAllowCustomOrderingChange = 60,
+        
+        plViewReasonAllowPropertyToolbox = 61,
+        
+        plViewReasonExpandMembersChange = 62,
+        
+        plViewReasonAllowEditsChange = 63,
+        
+        plViewReasonAllowAdditionsChange = 64,
+        
+        plViewReasonAllowDeletionsChange = 65,
+        
+        plViewReasonSetFocus = 66,
+        
+        plViewReasonKillFocus = 67,
+        
+        plViewReasonDisplayScreenTipsChange = 68,
+        
+        plViewReasonShowAsChange = 69,
+        
+        plViewReasonMemberCaptionsChange = 70,
+        
+        plViewReasonPropertyCaptionWidthChange = 71,
+        
+        plViewReasonDataMemberCaptionChange = 72,
+        
+        plViewReasonDisplayInFieldListChange = 73,
+        
+        plViewReasonToolbarChange = 74,
+        
+        plViewReasonUseProviderFormattingChange = 75,
+    }
 }
