@@ -17,7 +17,7 @@ namespace OWC10.Example {
         public void PivotTableChange(PivotTableReasonEnum Reason) { Console.WriteLine($"  PivotTableChange({Reason})"); }
         
         public void BeforeKeyDown(int KeyCode, int Shift, ref object Cancel) {
-            Cancel = KeyCode == 46; // the Delete key
+            Cancel = KeyCode == (int)ConsoleKey.Delete;
             Console.WriteLine($"  BeforeKeyDown({KeyCode}, {Shift}): cancel {Cancel}");
         }
         
@@ -65,8 +65,8 @@ namespace OWC10.Example {
             pivotTable.Fire(6004, PivotViewReasonEnum.plViewReasonFontSizeChange);
             pivotTable.Fire(6007, PivotDataReasonEnum.plDataReasonSortOnChange);
             pivotTable.Fire(6021, PivotTableReasonEnum.plPivotTableReasonFieldAdded);
-            foreach (var key in new[] { 46, 65 }) {
-                Console.WriteLine($"key {key} cancelled: {pivotTable.Fire(1006, key, 0, false)[2]}");
+            foreach (var key in new[] { ConsoleKey.Delete, ConsoleKey.A }) {
+                Console.WriteLine($"key {key} cancelled: {pivotTable.Fire(1006, (int)key, 0, false)[2]}");
             }
             point.Unadvise(cookie);
             Console.WriteLine("after Unadvise:");
@@ -85,13 +85,13 @@ namespace OWC10.Example {
             Console.WriteLine($"copy:\n{copy}");
             
             var converter = (ISimpleDataConverter)pivotTable;
-            foreach (var (value, vt) in new[] { ("42", 3), ("3.5", 5), ("n/a", 3) }) {
+            foreach (var (value, vt) in new[] { ("42", VarEnum.VT_I4), ("3.5", VarEnum.VT_R8), ("n/a", VarEnum.VT_I4) }) {
                 object converted = null;
                 try {
-                    converter.ConvertData(value, vt, null, ref converted);
-                    Console.WriteLine($"\"{value}\" to VT {vt}: {converted} ({converted.GetType().Name})");
+                    converter.ConvertData(value, (int)vt, null, ref converted);
+                    Console.WriteLine($"\"{value}\" to {vt}: {converted} ({converted.GetType().Name})");
                 } catch (COMException e) {
-                    Console.WriteLine($"\"{value}\" to VT {vt}: refused, 0x{e.HResult:X8}");
+                    Console.WriteLine($"\"{value}\" to {vt}: refused, 0x{e.HResult:X8}");
                 }
             }
         }

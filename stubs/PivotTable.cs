@@ -11,9 +11,9 @@ namespace OWC10.StandIn {
     
     public class PivotTable : IConnectionPointContainer, IPivotCopy, ISimpleDataConverter {
         
-        // The VARIANT types that it converts between: VT_BSTR, VT_I4, VT_R8, VT_BOOL, VT_DATE.
-        private static readonly Dictionary<int, Type> variantTypes = new Dictionary<int, Type> {
-            { 8, typeof(string) }, { 3, typeof(int) }, { 5, typeof(double) }, { 11, typeof(bool) }, { 7, typeof(DateTime) },
+        // The VARIANT types that it converts between.
+        private static readonly Dictionary<VarEnum, Type> variantTypes = new Dictionary<VarEnum, Type> {
+            { VarEnum.VT_BSTR, typeof(string) }, { VarEnum.VT_I4, typeof(int) }, { VarEnum.VT_R8, typeof(double) }, { VarEnum.VT_BOOL, typeof(bool) }, { VarEnum.VT_DATE, typeof(DateTime) },
         };
         
         private readonly string[][] cells;
@@ -44,7 +44,7 @@ namespace OWC10.StandIn {
         }
         
         public void ConvertData(object varSrc, int vtDest, object pUnknownElement, ref object pvarDest) {
-            if (!variantTypes.TryGetValue(vtDest, out var type)) {
+            if (!variantTypes.TryGetValue((VarEnum)vtDest, out var type)) {
                 throw TypeMismatch();
             }
             try {
@@ -55,7 +55,7 @@ namespace OWC10.StandIn {
         }
         
         public void CanConvertData(int vt1, int vt2) {
-            if (!variantTypes.ContainsKey(vt1) || !variantTypes.ContainsKey(vt2)) {
+            if (!variantTypes.ContainsKey((VarEnum)vt1) || !variantTypes.ContainsKey((VarEnum)vt2)) {
                 throw TypeMismatch();
             }
         }

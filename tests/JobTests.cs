@@ -1,6 +1,7 @@
 namespace OWC10.Tests {
     using System.Collections.Generic;
     using System.Reflection;
+    using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
     using OWC10.StandIn;
     using Xunit;
@@ -63,7 +64,7 @@ namespace OWC10.Tests {
         public void ConvertDataGivesAnIntForVT_I4() {
             ISimpleDataConverter converter = new PivotTable();
             object converted = null;
-            converter.ConvertData("42", 3, null, ref converted);
+            converter.ConvertData("42", (int)VarEnum.VT_I4, null, ref converted);
             Assert.Equal(42, converted);
         }
     }
